@@ -23,7 +23,7 @@ namespace WPFLib
         /// </summary>
         public SyntaxEditor GetCBEdit()
         {
-            return (CBEdit);
+            return CBEdit;
         }
         private void OnSizeChanged(object sender, SizeChangedEventArgs e)
         {
