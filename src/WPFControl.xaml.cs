@@ -15,7 +15,7 @@ namespace WPFLib
             this.InitializeComponent();
             
         }
-        private void CBIni(object sender, System.EventArgs e)
+        private void CBIni(object sender, EventArgs e)
         {
         }
         /// <summary>
